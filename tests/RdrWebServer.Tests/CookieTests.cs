@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using RdrWebServer;
 using Xunit;
 
 namespace RdrWebServer.Tests

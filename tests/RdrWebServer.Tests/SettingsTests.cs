@@ -1,5 +1,4 @@
 using System.IO;
-using RdrWebServer;
 using Xunit;
 
 namespace RdrWebServer.Tests
