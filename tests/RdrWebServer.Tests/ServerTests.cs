@@ -43,14 +43,14 @@ namespace RdrWebServer.Tests
             Directory.CreateDirectory(Path.Combine(root, "sub"));
             File.WriteAllText(Path.Combine(root, "sub", "index.html"), "index");
             int port = FreePort();
+            string address = "http://localhost:" + port + "/";
             using Process server = Start(port, root);
             try
             {
                 string started = await server.StandardOutput.ReadLineAsync().WaitAsync(TimeSpan.FromSeconds(30));
-                Assert.Contains("http://localhost:" + port + "/", started);
+                Assert.Contains(address, started);
 
                 using HttpClient client = new HttpClient();
-                string address = "http://localhost:" + port + "/";
                 Assert.Equal(page, await client.GetByteArrayAsync(address + "page.html"));
                 Assert.Equal("index", await client.GetStringAsync(address + "sub/"));
                 Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync(address + "missing.html")).StatusCode);
