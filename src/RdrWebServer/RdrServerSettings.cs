@@ -27,9 +27,10 @@ namespace RdrWebServer
             if (File.Exists(path))
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(RdrServerSettings));
-                FileStream stream = new FileStream(path, FileMode.Open);
-                info = (RdrServerSettings)serializer.Deserialize(stream);
-                stream.Close();
+                using (FileStream stream = new FileStream(path, FileMode.Open))
+                {
+                    info = (RdrServerSettings)serializer.Deserialize(stream);
+                }
             }
             // Deserialization only fills public fields, so the path is set afterwards; without it
             // 保存する would have no file to write to.

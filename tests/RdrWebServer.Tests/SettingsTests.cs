@@ -27,6 +27,11 @@ namespace RdrWebServer.Tests
             settings = RdrServerSettings.取得する(path);
             Assert.Equal("/s", settings.DocumentRoot);
             Assert.Equal(8080, settings.Port);
+
+            // A truncated file fails to read, and must leave the file free for others to open.
+            File.WriteAllText(path, "<Settings><Port>");
+            Assert.Throws<System.InvalidOperationException>(() => RdrServerSettings.取得する(path));
+            new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
             File.Delete(path);
         }
     }
