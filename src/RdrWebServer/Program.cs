@@ -34,14 +34,16 @@ namespace RdrWebServer
                 return 1;
             }
             Console.WriteLine("Serving " + settings.DocumentRoot + " at http://localhost:" + settings.Port + "/");
+            // Only paths under this folder are served; an escaped "..%2F" must not lead out of it.
+            string root = Path.GetFullPath(settings.DocumentRoot + Path.DirectorySeparatorChar);
 
             while (true)
             {
                 HttpListenerContext context = listener.GetContext();
-                string path = Path.Combine(settings.DocumentRoot, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/'));
+                string path = Path.GetFullPath(Path.Combine(root, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/')));
                 if (Directory.Exists(path))
                     path = Path.Combine(path, "index.html");
-                if (File.Exists(path))
+                if (path.StartsWith(root) && File.Exists(path))
                 {
                     byte[] body = File.ReadAllBytes(path);
                     context.Response.ContentLength64 = body.Length;
