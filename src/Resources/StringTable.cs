@@ -1,8 +1,6 @@
-using System.Runtime.InteropServices;
 using System.Text;
 namespace Resources;
 
-[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 internal class StringTable
 {
 	/// <summary>
@@ -514,7 +512,7 @@ internal class StringTable
 			// repeats every 256 bytes. For example, index 0 uses 0xAA, index 1 uses 0xAB, and
 			// index 256 uses 0xAA again. Inserting or removing a byte changes the key for every
 			// later byte, so all following entries would decode differently.
-			EncodedBytes[index] = (byte)(EncodedBytes[index] ^ (uint)index ^ 0xAAu);
+			EncodedBytes[index] = (byte)(EncodedBytes[index] ^ index ^ 0xAA);
 		}
 	}
 }
