@@ -43,7 +43,7 @@ namespace RdrWebServer
                 string path = Path.GetFullPath(Path.Combine(root, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/')));
                 if (Directory.Exists(path))
                     path = Path.Combine(path, "index.html");
-                if (path.StartsWith(root) && File.Exists(path))
+                if (path.StartsWith(root, StringComparison.Ordinal) && File.Exists(path))
                 {
                     byte[] body = File.ReadAllBytes(path);
                     context.Response.ContentLength64 = body.Length;
